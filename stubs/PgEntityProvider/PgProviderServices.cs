@@ -35,7 +35,9 @@ namespace PgEntityProvider
         const string Manifest =
             "<ProviderManifest Namespace='PgEntityProvider' xmlns='http://schemas.microsoft.com/ado/2006/04/edm/providermanifest'><Types>" +
             "<Type Name='int4' PrimitiveTypeKind='Int32'/><Type Name='float4' PrimitiveTypeKind='Single'/>" +
-            "<Type Name='text' PrimitiveTypeKind='String'/><Type Name='timestamp' PrimitiveTypeKind='DateTime'/>" +
+            "<Type Name='text' PrimitiveTypeKind='String'><FacetDescriptions><MaxLength DefaultValue='1073741823' Constant='true'/>" +
+            "<Unicode DefaultValue='true' Constant='true'/><FixedLength DefaultValue='false' Constant='true'/></FacetDescriptions></Type>" +
+            "<Type Name='timestamp' PrimitiveTypeKind='DateTime'><FacetDescriptions><Precision DefaultValue='6' Constant='true'/></FacetDescriptions></Type>" +
             "<Type Name='bool' PrimitiveTypeKind='Boolean'/></Types><Functions/></ProviderManifest>";
 
         public PgProviderManifest()
