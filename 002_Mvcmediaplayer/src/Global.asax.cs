@@ -1,0 +1,22 @@
+namespace Mvcmediaplayer
+{
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+
+    public class MvcApplication : HttpApplication
+    {
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute(
+                "Default",
+                "{controller}/{action}/{id}",
+                new { controller = "Video", action = "Index", id = UrlParameter.Optional });
+        }
+
+        protected void Application_Start()
+        {
+            RegisterRoutes(RouteTable.Routes);
+        }
+    }
+}
