@@ -24,6 +24,7 @@ fastcgi-mono-server4 /applications=/:"$PWD/002_Mvcmediaplayer/src" /socket=tcp:1
 fastcgi=$!
 nginx -p "$PWD/" -c deploy/nginx.conf
 trap 'nginx -p "$PWD/" -c deploy/nginx.conf -s stop; kill $fastcgi' EXIT
+until (echo > /dev/tcp/127.0.0.1/9000) 2> /dev/null; do sleep 1; done
 
 if [ "${1:-serve}" = test ]; then
     dotnet test tests -nologo
