@@ -38,7 +38,7 @@ namespace PgEntityProvider
             "<Type Name='text' PrimitiveTypeKind='String'><FacetDescriptions><MaxLength DefaultValue='1073741823' Constant='true'/>" +
             "<Unicode DefaultValue='true' Constant='true'/><FixedLength DefaultValue='false' Constant='true'/></FacetDescriptions></Type>" +
             "<Type Name='timestamp' PrimitiveTypeKind='DateTime'><FacetDescriptions><Precision DefaultValue='6' Constant='true'/></FacetDescriptions></Type>" +
-            "<Type Name='bool' PrimitiveTypeKind='Boolean'/></Types><Functions/></ProviderManifest>";
+            "</Types><Functions/></ProviderManifest>";
 
         public PgProviderManifest()
             : base(XmlReader.Create(new StringReader(Manifest)))

@@ -66,9 +66,6 @@ namespace PgEntityProvider
                 case DbExpressionKind.Filter:
                     var filter = (DbFilterExpression)expression;
                     return "SELECT *" + From(filter.Input) + " WHERE " + Scalar(filter.Predicate);
-                case DbExpressionKind.Sort:
-                    var sort = (DbSortExpression)expression;
-                    return "SELECT *" + From(sort.Input) + " ORDER BY " + string.Join(", ", sort.SortOrder.Select(key => Scalar(key.Expression) + (key.Ascending ? "" : " DESC")));
                 case DbExpressionKind.Limit:
                     var limit = (DbLimitExpression)expression;
                     return Select(limit.Argument) + " LIMIT " + Scalar(limit.Limit);
@@ -96,8 +93,6 @@ namespace PgEntityProvider
                 case DbExpressionKind.Constant:
                     var constant = command.Parameters.AddWithValue("c" + command.Parameters.Count, ((DbConstantExpression)expression).Value);
                     return "@" + constant.ParameterName;
-                case DbExpressionKind.Null:
-                    return "NULL";
                 case DbExpressionKind.Equals:
                     var comparison = (DbComparisonExpression)expression;
                     return "(" + Scalar(comparison.Left) + " = " + Scalar(comparison.Right) + ")";
