@@ -10,6 +10,7 @@ namespace Mvcmediaplayer.Models
     /// <summary>
     /// A viewer's score for one video, linked to the video through VideoId and FK_Rating_Video.
     /// </summary>
+    [MetadataType(typeof(RatingMetadata))]
     [DataContract(IsReference=true)]
     [EdmEntityTypeAttribute(NamespaceName="mediaModel", Name="Rating")]
     [Serializable()]
@@ -28,7 +29,7 @@ namespace Mvcmediaplayer.Models
             /// </summary>
             [Required(ErrorMessage = "Rating is required")]
             [Range(1,5, ErrorMessage = "Rating must be between 1 and 5")]
-            public object Rating { get; set; }
+            public object Rating1 { get; set; }
             
         }
         
