@@ -15,12 +15,12 @@ fi
 service postgresql start > /dev/null
 if ! runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_database WHERE datname = 'media'" | grep -q 1; then
     runuser -u postgres -- psql -q -c "CREATE ROLE media LOGIN PASSWORD 'media'" -c "CREATE DATABASE media OWNER media"
-    PGPASSWORD=media psql -q -h 127.0.0.1 -U media -d media -f 001_MvcmediaplayerModels/src/MediaDB.sql
+    PGPASSWORD=media psql -q -h 127.0.0.1 -U media -d media -f deploy/MediaDB.sql
 fi
 
-dotnet build 002_Mvcmediaplayer -nologo -v quiet
+dotnet build Mvcmediaplayer -nologo -v quiet
 
-fastcgi-mono-server4 /applications=/:"$PWD/002_Mvcmediaplayer/src" /socket=tcp:127.0.0.1:9000 > deploy/fastcgi.log 2>&1 &
+fastcgi-mono-server4 /applications=/:"$PWD/Mvcmediaplayer/src" /socket=tcp:127.0.0.1:9000 > deploy/fastcgi.log 2>&1 &
 fastcgi=$!
 nginx -p "$PWD/" -c deploy/nginx.conf
 trap 'nginx -p "$PWD/" -c deploy/nginx.conf -s stop; kill $fastcgi' EXIT
