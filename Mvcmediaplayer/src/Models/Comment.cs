@@ -1,8 +1,3 @@
-using Mvcmediaplayer.Models;
-using System;
-using System.Web;
-using System.Web.UI;
-
 namespace Mvcmediaplayer.Models
 {
     using System;

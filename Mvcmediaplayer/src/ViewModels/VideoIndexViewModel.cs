@@ -1,9 +1,3 @@
-using Mvcmediaplayer.Models;
-using System.Web;
-using System.Collections.Generic;
-using System.Web.UI;
-
-
 namespace Mvcmediaplayer.ViewModels
 {
     using System.Collections.Generic;
