@@ -8,7 +8,8 @@ namespace Mvcmediaplayer.Tests
     using Xunit;
 
     /// <summary>
-    /// The site's three jobs, asked for as a browser would, against the sample rows of MediaDB.sql.
+    /// The video list, one video's page and posting a comment, asked for as a browser would, against
+    /// the sample rows of deploy/MediaDB.sql.
     /// </summary>
     public class SiteTests
     {
