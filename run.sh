@@ -14,7 +14,10 @@ fi
 
 service postgresql start > /dev/null
 if ! runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_database WHERE datname = 'media'" | grep -q 1; then
-    runuser -u postgres -- psql -q -c "CREATE ROLE media LOGIN PASSWORD 'media'" -c "CREATE DATABASE media OWNER media"
+    if ! runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_roles WHERE rolname = 'media'" | grep -q 1; then
+        runuser -u postgres -- psql -q -c "CREATE ROLE media LOGIN PASSWORD 'media'"
+    fi
+    runuser -u postgres -- psql -q -c "CREATE DATABASE media OWNER media"
     PGPASSWORD=media psql -q -h 127.0.0.1 -U media -d media -f deploy/MediaDB.sql
 fi
 
